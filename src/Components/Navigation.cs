@@ -1,0 +1,33 @@
+using System;
+using Il2CppInterop.Runtime;
+using ST.UI.Domain.Entities;
+using UnityEngine;
+
+namespace ST.UI.Components;
+
+public abstract class Navigation : Il2CppSystem.Object
+{
+    private static readonly nint NativeMethodInfoPtr_FindCustomButton_Public_Static_ICanNavigation_Vector3_ICanNavigation_INavigationFinder_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_GetPointOnRectEdge_Private_Static_Vector3_RectTransform_Vector2_0;
+
+    static Navigation()
+    {
+        // The runtime class must be resolved and initialized before method lookups, because the
+        // tokens below are resolved against this class pointer.
+        Il2CppClassPointerStore<Navigation>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("ST.Presenter.UI.dll", "ST.UI.Components", "Navigation");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Navigation>.NativeClassPtr);
+        // Metadata tokens bind to the native methods by position, so they must match the runtime
+        // assembly exactly.
+        NativeMethodInfoPtr_FindCustomButton_Public_Static_ICanNavigation_Vector3_ICanNavigation_INavigationFinder_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Navigation>.NativeClassPtr, 100663454u);
+        NativeMethodInfoPtr_GetPointOnRectEdge_Private_Static_Vector3_RectTransform_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Navigation>.NativeClassPtr, 100663455u);
+    }
+
+    /// <summary>
+    /// Wraps an existing native object pointer.
+    /// </summary>
+    public Navigation(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+}

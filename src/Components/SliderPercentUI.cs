@@ -1,0 +1,71 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine.UI;
+
+namespace ST.UI.Components
+{
+    /// <summary>
+    /// Managed wrapper over the native SliderPercentUI, which holds one Slider reference.
+    /// </summary>
+    public class SliderPercentUI : Il2CppSystem.Object
+    {
+        private static readonly IntPtr NativeFieldInfoPtr_slider;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Slider_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetParamater_Public_Virtual_Final_New_Void_Single_Single_0;
+
+        /// <summary>
+        /// Resolves the class and caches handles once; field name and tokens must match the native
+        /// assembly.
+        /// </summary>
+        static SliderPercentUI()
+        {
+            Il2CppClassPointerStore<SliderPercentUI>.NativeClassPtr = IL2CPP.GetIl2CppClass("ST.Presenter.UI.dll", "ST.UI.Components", "SliderPercentUI");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SliderPercentUI>.NativeClassPtr);
+            NativeFieldInfoPtr_slider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SliderPercentUI>.NativeClassPtr, "slider");
+            NativeMethodInfoPtr__ctor_Public_Void_Slider_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SliderPercentUI>.NativeClassPtr, 100663488);
+            NativeMethodInfoPtr_SetParamater_Public_Virtual_Final_New_Void_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SliderPercentUI>.NativeClassPtr, 100663489);
+        }
+
+        public SliderPercentUI(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
+        /// <summary>
+        /// A zero native reference comes back as null; the setter writes through the GC write
+        /// barrier so the collector sees the stored Slider.
+        /// </summary>
+        public unsafe Slider slider
+        {
+            get
+            {
+                IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slider));
+                return (!(intPtr == IntPtr.Zero)) ? new Slider(intPtr) : null;
+            }
+            set
+            {
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slider)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        [CallerCount(152)]
+        [CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 37580, RefRangeEnd = 37732, XrefRangeStart = 37580, XrefRangeEnd = 37732)]
+        public unsafe SliderPercentUI(Slider slider)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SliderPercentUI>.NativeClassPtr))
+        {
+            IntPtr intPtr;
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(slider);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Slider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+    }
+}
