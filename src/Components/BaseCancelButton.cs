@@ -9,6 +9,7 @@ using Il2CppInterop.Runtime.Injection;
 using UnityEngine.InputSystem;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Runtime;
+using MELRERO.UI.Components;
 
 namespace ST.UI.Components
 {

@@ -7,6 +7,7 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using Il2CppSystem.Runtime.CompilerServices;
 using Cysharp.Threading.Tasks;
+using MELRERO.UI.Components;
 
 namespace ST.UI.Components;
 
@@ -15,7 +16,7 @@ namespace ST.UI.Components;
 /// runtime, so behaviour lives on the native side and this class only marshals pointers, arguments
 /// and results.
 /// </summary>
-public class CustomButton : MonoBehaviour
+public class CustomButton : MonoBehaviour, ICanNavigation
 {
     /// <summary>
     /// Field handles are resolved once in the static constructor. The field offset is queried from
@@ -192,7 +193,7 @@ public class CustomButton : MonoBehaviour
         // One slot per parameter, in declared order. The runtime reads this as its argument array.
         var asp = stackalloc IntPtr[2];
         asp[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
-        asp[1] = IL2CPP.Il2CppObjectBaseToPtr(target);
+        asp[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)target);
         var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Navigate_Private_Boolean_AxisEventData_ICanNavigation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) asp, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*) IL2CPP.il2cpp_object_unbox(returnValue);
@@ -219,7 +220,7 @@ public class CustomButton : MonoBehaviour
     {
         var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindSelectableOnLeft_Private_ICanNavigation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return returnValue == IntPtr.Zero ? null : new ICanNavigation(returnValue);
+        return Navigation.ToCanNavigation(returnValue);
     }
     
     [CallerCount(0)]
@@ -227,7 +228,7 @@ public class CustomButton : MonoBehaviour
     {
         var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindSelectableOnRight_Private_ICanNavigation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return returnValue == IntPtr.Zero ? null : new ICanNavigation(returnValue);
+        return Navigation.ToCanNavigation(returnValue);
     }
     
     [CallerCount(0)]
@@ -235,7 +236,7 @@ public class CustomButton : MonoBehaviour
     {
         var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindSelectableOnUp_Private_ICanNavigation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return returnValue == IntPtr.Zero ? null : new ICanNavigation(returnValue);
+        return Navigation.ToCanNavigation(returnValue);
     }
     
     [CallerCount(0)]
@@ -243,7 +244,7 @@ public class CustomButton : MonoBehaviour
     {
         var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindSelectableOnDown_Private_ICanNavigation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return returnValue == IntPtr.Zero ? null : new ICanNavigation(returnValue);
+        return Navigation.ToCanNavigation(returnValue);
     }
     
     /// <summary>

@@ -1,6 +1,7 @@
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine;
 using UnityEngine.EventSystems;
 
@@ -11,7 +12,7 @@ namespace ST.UI.Components;
 /// method and property forwards to the native object through pointers resolved once in the static
 /// constructor, so reads and writes always see the native values.
 /// </summary>
-public class CustomSlider : MonoBehaviour
+public class CustomSlider : MonoBehaviour, ICanNavigation
 {
 	private static readonly nint NativeFieldInfoPtr_enableManualNavigation;
 
@@ -156,7 +157,7 @@ public class CustomSlider : MonoBehaviour
 		// Swapping them would hand each native parameter an object of the wrong type.
 		nint* ptr = stackalloc nint[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(eventData);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(target);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)target);
 		// The method is static, so the instance argument is zero.
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NavigateSafely_Private_Static_Boolean_AxisEventData_ICanNavigation_0, 0, (void**)ptr, out nint exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -171,7 +172,7 @@ public class CustomSlider : MonoBehaviour
 		// returned.
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindSelectableOnUp_Private_ICanNavigation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return (intPtr == 0) ? null : new ICanNavigation(intPtr);
+		return Navigation.ToCanNavigation(intPtr);
 	}
 
 	[CallerCount(0)]
@@ -180,7 +181,7 @@ public class CustomSlider : MonoBehaviour
 	{
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindSelectableOnDown_Private_ICanNavigation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return (intPtr == 0) ? null : new ICanNavigation(intPtr);
+		return Navigation.ToCanNavigation(intPtr);
 	}
 
 	[CallerCount(12)]

@@ -1,5 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
 using ST.UI.Domain.Entities;
 using UnityEngine;
 
@@ -21,6 +22,19 @@ public abstract class Navigation : Il2CppSystem.Object
         // assembly exactly.
         NativeMethodInfoPtr_FindCustomButton_Public_Static_ICanNavigation_Vector3_ICanNavigation_INavigationFinder_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Navigation>.NativeClassPtr, 100663454u);
         NativeMethodInfoPtr_GetPointOnRectEdge_Private_Static_Vector3_RectTransform_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Navigation>.NativeClassPtr, 100663455u);
+    }
+
+    /// <summary>
+    /// Wraps a native navigation element as the class it really is: a slider or, else, a button.
+    /// Zero gives null.
+    /// </summary>
+    public static ICanNavigation ToCanNavigation(nint pointer)
+    {
+        if (pointer == 0)
+        {
+            return null;
+        }
+        return IL2CPP.il2cpp_class_is_assignable_from(Il2CppClassPointerStore<CustomSlider>.NativeClassPtr, IL2CPP.il2cpp_object_get_class(pointer)) ? new CustomSlider(pointer) : new CustomButton(pointer);
     }
 
     /// <summary>

@@ -1,0 +1,2 @@
+// Imported by Navigation.cs; it holds nothing that this library uses.
+namespace ST.UI.Domain.Entities { }
