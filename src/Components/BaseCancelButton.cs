@@ -13,7 +13,7 @@ using MELRERO.UI.Components;
 
 namespace ST.UI.Components
 {
-    public class BaseCancelButton : Il2CppSystem.Object
+    public class BaseCancelButton : Il2CppSystem.Object, ISwitchableButton
     {
         private static readonly IntPtr NativeFieldInfoPtr_inputActionAsset;
 
@@ -49,6 +49,16 @@ namespace ST.UI.Components
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(navigationProhibit);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_InputActionAsset_NavigationProhibit_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
             // Rethrows any exception raised inside the native call as a managed exception.
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe virtual void SwitchOff(bool i_offFade = false)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            // The flag goes to the native method by the address of its value.
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = (IntPtr)(&i_offFade);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SwitchOff_Public_Virtual_Final_New_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -26,6 +26,17 @@ namespace ST.UI.Components
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
+        public virtual unsafe void SetParamater(float current, float max)
+        {
+            IntPtr exception;
+            // Both values go by the address of each, in the native parameter order.
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = (IntPtr)(&current);
+            ptr[1] = (IntPtr)(&max);
+            IL2CPP.il2cpp_runtime_invoke(CircleGaugeUI.NativeMethodInfoPtr_SetParamater_Public_Virtual_Final_New_Void_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
         static CircleGaugeUI()
         {
             // Every field and method lookup below needs the class pointer, so it is resolved and

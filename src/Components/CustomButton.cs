@@ -16,7 +16,7 @@ namespace ST.UI.Components;
 /// runtime, so behaviour lives on the native side and this class only marshals pointers, arguments
 /// and results.
 /// </summary>
-public class CustomButton : MonoBehaviour, ICanNavigation
+public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
 {
     /// <summary>
     /// Field handles are resolved once in the static constructor. The field offset is queried from
@@ -291,6 +291,17 @@ public class CustomButton : MonoBehaviour, ICanNavigation
         var asp = stackalloc IntPtr[1];
         asp[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
         var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Navigate_Public_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) asp, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
+    /// <summary>
+    /// Switches the button off on the native side, dispatched virtually; the flag asks for a fade.
+    /// </summary>
+    public unsafe virtual void SwitchOff(bool i_offFade = false)
+    {
+        var asp = stackalloc IntPtr[1];
+        asp[0] = (IntPtr) (&i_offFade);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_SwitchOff_Public_Virtual_New_Void_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) asp, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     

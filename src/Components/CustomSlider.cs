@@ -12,7 +12,7 @@ namespace ST.UI.Components;
 /// method and property forwards to the native object through pointers resolved once in the static
 /// constructor, so reads and writes always see the native values.
 /// </summary>
-public class CustomSlider : MonoBehaviour, ICanNavigation
+public class CustomSlider : MonoBehaviour, ICanNavigation, ISwitchableButton
 {
 	private static readonly nint NativeFieldInfoPtr_enableManualNavigation;
 
@@ -204,6 +204,15 @@ public class CustomSlider : MonoBehaviour, ICanNavigation
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(eventData);
 		// The event data may be null; it is passed as zero.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Navigate_Public_Virtual_Final_New_Void_BaseEventData_0, instance, (void**)ptr, out nint exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public virtual unsafe void SwitchOff(bool i_offFade = false)
+	{
+		nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint* ptr = stackalloc nint[1];
+		*ptr = (nint)(&i_offFade);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(instance, NativeMethodInfoPtr_SwitchOff_Public_Virtual_New_Void_Boolean_0), instance, (void**)ptr, out nint exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -25,6 +25,23 @@ public abstract class Navigation : Il2CppSystem.Object
     }
 
     /// <summary>
+    /// Finds the button that lies in the direction from the current one among the finder's
+    /// navigations. Static, so the instance is zero; null when the native side finds none.
+    /// </summary>
+    public static unsafe ICanNavigation FindCustomButton(Vector3 direction, ICanNavigation current, INavigationFinder navigationFinder, bool useLoop)
+    {
+        // One slot per parameter in declared order: values by their address, objects by pointer.
+        nint* ptr = stackalloc nint[4];
+        *ptr = (nint)(&direction);
+        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)current);
+        ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(navigationFinder);
+        ptr[3] = (nint)(&useLoop);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindCustomButton_Public_Static_ICanNavigation_Vector3_ICanNavigation_INavigationFinder_Boolean_0, 0, (void**)ptr, out nint exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return ToCanNavigation(intPtr);
+    }
+
+    /// <summary>
     /// Wraps a native navigation element as the class it really is: a slider or, else, a button.
     /// Zero gives null.
     /// </summary>

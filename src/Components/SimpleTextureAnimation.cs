@@ -172,5 +172,16 @@ namespace ST.UI.Components
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Begin_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
+
+        public virtual unsafe void Update(float deltaTime)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            // The time goes to the native method by the address of its value.
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = (IntPtr)(&deltaTime);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
     }
 }

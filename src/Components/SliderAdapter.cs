@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
+using ST.UI.Domain;
 using UnityEngine.UI;
 
 namespace ST.UI.Components
@@ -12,7 +13,7 @@ namespace ST.UI.Components
     /// <summary>
     /// Managed wrapper over the native SliderAdapter, which holds one Slider reference.
     /// </summary>
-    public class SliderAdapter : Il2CppSystem.Object
+    public class SliderAdapter : Il2CppSystem.Object, IParamaterBar
     {
         private static readonly IntPtr NativeFieldInfoPtr_slider;
 
@@ -67,6 +68,19 @@ namespace ST.UI.Components
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Slider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
             // Native exceptions surface here as managed exceptions after construction was
             // attempted.
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        /// <summary>
+        /// Both values go to the native method by the address of each, in declared order.
+        /// </summary>
+        public virtual unsafe void SetParamater(int current, int max)
+        {
+            IntPtr intPtr;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = (IntPtr)(&current);
+            args[1] = (IntPtr)(&max);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetParamater_Public_Virtual_Final_New_Void_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }

@@ -67,5 +67,15 @@ namespace ST.UI.Components
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Slider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
+
+        public virtual unsafe void SetParamater(float current, float max)
+        {
+            IntPtr intPtr;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = (IntPtr)(&current);
+            args[1] = (IntPtr)(&max);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetParamater_Public_Virtual_Final_New_Void_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
     }
 }

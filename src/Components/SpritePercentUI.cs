@@ -76,6 +76,16 @@ public class SpritePercentUI : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	public virtual unsafe void SetParamater(float current, float max)
+	{
+		IntPtr exc = default(IntPtr);
+		void** ptr = stackalloc void*[2];
+		*ptr = &current;
+		ptr[1] = &max;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetParamater_Public_Virtual_Final_New_Void_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	/// <summary>
 	/// Resolves the class, field and method handles once; all members above depend on these being
 	/// set before first use.

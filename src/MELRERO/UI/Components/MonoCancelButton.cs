@@ -2,6 +2,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine;
 using UnityEngine.InputSystem;
+using ST.UI.Components;
 
 #nullable disable
 
@@ -11,7 +12,7 @@ namespace MELRERO.UI.Components
 	/// Managed wrapper over a native object. Every call and field access goes through the native
 	/// runtime, so the wrapped pointer must be non-null.
 	/// </summary>
-	public class MonoCancelButton : MonoBehaviour
+	public class MonoCancelButton : MonoBehaviour, ISwitchableButton
 	{
 		private static readonly nint NativeFieldInfoPtr_inputActionAsset;
 		private static readonly nint NativeFieldInfoPtr__navigationProhibit;
@@ -56,6 +57,13 @@ namespace MELRERO.UI.Components
 		public unsafe MonoCancelButton() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoCancelButton>.NativeClassPtr))
 		{
 			InvokeNative(NativeMethodInfoPtr__ctor_Public_Void_0, null);
+		}
+
+		public virtual unsafe void SwitchOff(bool i_offFade = false)
+		{
+			nint* arguments = stackalloc nint[1];
+			arguments[0] = (nint)(&i_offFade);
+			InvokeNative(NativeMethodInfoPtr_SwitchOff_Public_Virtual_Final_New_Void_Boolean_0, (void**)arguments);
 		}
 
 		public virtual unsafe void SwitchOn()
