@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
 namespace ST.UI.Components;
@@ -9,7 +10,7 @@ namespace ST.UI.Components;
 /// ボタングループコンポーネント クラス。<br/>
 /// ボタングループを制御するコンポーネントです。
 /// </summary>
-public class ButtonGroup : MonoBehaviour
+public class ButtonGroup : MonoBehaviour, IButtonStore
 {
   #region Inspector Field Property
 
@@ -77,25 +78,56 @@ public class ButtonGroup : MonoBehaviour
   /// <summary> ボタングループを無効化します。 </summary>
   public virtual void DisableButtonGroup()
   {
-
+    // Remembers the navigation that holds the selection; when none does, the old cache stays.
+    _selectedButtonCache = GetNavigations().FirstOrDefault(s => s.HasSelection()) ?? _selectedButtonCache;
+    foreach (var button in _customButtons)
+    {
+      button.SwitchOff();
+    }
   }
 
   /// <summary> ボタングループを初期化します。 </summary>
   public virtual void InitializeButtonGroup()
   {
-
+    // A group that manages itself starts enabled; otherwise its callers switch it on.
+    if (useAutoEnable)
+    {
+      EnableButtonGroup();
+    }
+    else
+    {
+      DisableButtonGroup();
+    }
   }
 
   /// <summary> 標準フォーカス時に使用するボタンを選択します。 </summary>
   private void SelectButton()
   {
-
+    var target = _selectedButtonCache is not null && _selectedButtonCache.CanBeNavigated()
+      ? _selectedButtonCache
+      : GetNavigations().FirstOrDefault(s => s.CanBeNavigated());
+    // InitialSelectEventData marks the first selection. With no navigable button nothing is
+    // selected.
+    target?.Navigate(new InitialSelectEventData(EventSystem.current));
   }
 
   /// <summary> ボタングループを有効化します。 </summary>
   public virtual void EnableButtonGroup()
   {
+    foreach (var button in _customButtons)
+    {
+      button.SwitchOn();
+    }
 
+    SelectButton();
+  }
+
+  /// <summary> ボタンを追加します。 </summary>
+  public void Add(ISwitchableButton button)
+  {
+    // The list is made on the first Add, so the lifecycle hooks run only once a button is added.
+    _customButtons ??= new List<ISwitchableButton>();
+    _customButtons.Add(button);
   }
 
   /// <summary>
