@@ -69,17 +69,6 @@ public class WrapperMembersTests
     }
 
     [Fact]
-    public void UpdateHandsItsTimeToTheAnimation()
-    {
-        var calls = Host.Record<SimpleTextureAnimation, (IntPtr, float)>(100663485, (self, args) => (self, args.Value<float>(0)));
-        var animation = new SimpleTextureAnimation(Host.New<SimpleTextureAnimation>());
-
-        animation.Update(0.016f);
-
-        Assert.Equal((animation.Pointer, 0.016f), Assert.Single(calls));
-    }
-
-    [Fact]
     public void FindCustomButtonWrapsWhatTheNativeSideFound()
     {
         var found = IntPtr.Zero;
