@@ -33,7 +33,9 @@ NativeHost.SetBody<SliderAdapter>(100663487, (self, args) =>
     return IntPtr.Zero;
 });
 
-// Unity makes the group (Awake finds no buttons yet), the buttons join it, and Unity enables it.
+// Unity's scene event system; Unity makes the group (Awake finds no buttons yet), the buttons join
+// it, and Unity enables it.
+UnityEngine.EventSystems.EventSystem.current = new UnityEngine.EventSystems.EventSystem(NewNative<UnityEngine.EventSystems.EventSystem>());
 var group = new ButtonGroup { useAutoEnable = true };
 Unity(group, "Awake");
 group.Add(lockedButton);
