@@ -18,8 +18,7 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
     public sealed class CallerCountAttribute : Attribute
     {
-        public CallerCountAttribute(int count) => Count = count;
-        public int Count { get; }
+        public CallerCountAttribute(int count) { }
     }
 
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
@@ -36,8 +35,7 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class ObfuscatedNameAttribute : Attribute
     {
-        public ObfuscatedNameAttribute(string obfuscatedName) => ObfuscatedName = obfuscatedName;
-        public string ObfuscatedName { get; }
+        public ObfuscatedNameAttribute(string obfuscatedName) { }
     }
 }
 
