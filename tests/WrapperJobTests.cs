@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Threading;
 using MELRERO.UI.Components;
 using ST.UI.Components;
@@ -12,6 +13,7 @@ using ST.UI.MainMenu;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.InputSystem;
+using UnityEngine.UI;
 using Xunit;
 
 namespace UILayer.Tests;
@@ -103,8 +105,16 @@ public class WrapperJobTests
             return IntPtr.Zero;
         });
         NativeHost.SetBody<SimpleTextureAnimation>(100663482, (self, _) => NativeHost.Box(new SimpleTextureAnimation(self)._IsFinished_k__BackingField));
-        var animation = new SimpleTextureAnimation(Host.New<SimpleTextureAnimation>()) { timePerTexture = 0.5f, time = 9 };
+        NativeHost.SetBody<SimpleTextureAnimation>(100663481, (self, args) =>
+        {
+            _ = new SimpleTextureAnimation(self) { image = new Image(args[0]), texture = new Il2CppReferenceArray<Texture>(args[1]), timePerTexture = args.Value<float>(2) };
+            return IntPtr.Zero;
+        });
+        var image = new Image(Host.New<Image>());
+        var textures = new Il2CppReferenceArray<Texture>(Host.New<Il2CppReferenceArray<Texture>>());
+        var animation = new SimpleTextureAnimation(image, textures, 0.5f) { time = 9 };
 
+        Assert.Equal((image.Pointer, textures.Pointer, 0.5f), (animation.image.Pointer, animation.texture.Pointer, animation.timePerTexture));
         animation.Begin();
         animation.Update(0.3f);
         Assert.False(animation.IsFinished);
@@ -117,8 +127,26 @@ public class WrapperJobTests
     {
         var created = Host.New<QTEObject>();
         var calls = Host.Record<QTEObjectFactory, IntPtr>(100663470, (self, _) => self, () => created);
-        var factory = new QTEObjectFactory(Host.New<QTEObjectFactory>());
+        NativeHost.SetBody<QTEObjectFactory>(100663469, (self, args) =>
+        {
+            _ = new QTEObjectFactory(self)
+            {
+                image = new Image(args[0]),
+                textures = new Il2CppReferenceArray<Texture>(args[1]),
+                successTextures = new Il2CppReferenceArray<Texture>(args[2]),
+                failureTextures = new Il2CppReferenceArray<Texture>(args[3]),
+                time = args.Value<float>(4),
+            };
+            return IntPtr.Zero;
+        });
+        var image = new Image(Host.New<Image>());
+        var textures = new Il2CppReferenceArray<Texture>(Host.New<Il2CppReferenceArray<Texture>>());
+        var successes = new Il2CppReferenceArray<Texture>(Host.New<Il2CppReferenceArray<Texture>>());
+        var failures = new Il2CppReferenceArray<Texture>(Host.New<Il2CppReferenceArray<Texture>>());
+        var factory = new QTEObjectFactory(image, textures, successes, failures, 3f);
 
+        Assert.Equal((image.Pointer, textures.Pointer, successes.Pointer, failures.Pointer, 3f),
+            (factory.image.Pointer, factory.textures.Pointer, factory.successTextures.Pointer, factory.failureTextures.Pointer, factory.time));
         Assert.Equal(created, factory.Create().Pointer);
         Assert.Equal(factory.Pointer, Assert.Single(calls));
     }

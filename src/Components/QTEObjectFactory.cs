@@ -71,6 +71,21 @@ public class QTEObjectFactory : Il2CppSystem.Object
     {
     }
 
+    public unsafe QTEObjectFactory(UnityEngine.UI.Image image, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Texture> textures, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Texture> successTextures, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Texture> failureTextures, float time)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<QTEObjectFactory>.NativeClassPtr))
+    {
+        // One slot per parameter in declared order: the objects by their pointers, the time by the
+        // address of its value.
+        var args = stackalloc IntPtr[5];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(image);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(textures);
+        args[2] = IL2CPP.Il2CppObjectBaseToPtr(successTextures);
+        args[3] = IL2CPP.Il2CppObjectBaseToPtr(failureTextures);
+        args[4] = (IntPtr) (&time);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Image_Il2CppReferenceArray_1_Texture_Il2CppReferenceArray_1_Texture_Il2CppReferenceArray_1_Texture_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     public unsafe UnityEngine.UI.Image image
     {
         get

@@ -90,6 +90,20 @@ namespace ST.UI.Components
         {
         }
 
+        public unsafe SimpleTextureAnimation(UnityEngine.UI.Image image, Il2CppReferenceArray<UnityEngine.Texture> texture, float timePerTexture)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SimpleTextureAnimation>.NativeClassPtr))
+        {
+            IntPtr intPtr;
+            // In the order the native constructor declares them: the objects by their pointers,
+            // the time by the address of its value.
+            IntPtr* args = stackalloc IntPtr[3];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(image);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(texture);
+            args[2] = (IntPtr)(&timePerTexture);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Image_Il2CppReferenceArray_1_Texture_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
         public unsafe UnityEngine.UI.Image image
         {
             get
