@@ -728,7 +728,7 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
     /// Value-type wrapper for the nested type that carries OnSubmit's asynchronous state.
     /// </summary>
     [ObfuscatedName("ST.UI.Components.CustomButton/<UnityEngine-EventSystems-ISubmitHandler-OnSubmit>d__35")]
-    public sealed class ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsCuAwUnique : Il2CppSystem.ValueType
+    public sealed class _UnityEngine_EventSystems_ISubmitHandler_OnSubmit_d__35 : Il2CppSystem.ValueType
     {
         private static readonly nint NativeFieldInfoPtr___1__state;
         
@@ -763,21 +763,21 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
-        static ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsCuAwUnique()
+        static _UnityEngine_EventSystems_ISubmitHandler_OnSubmit_d__35()
         {
             // Looks up the nested type under CustomButton's class pointer, which must already be
             // set.
-            Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsCuAwUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CustomButton>.NativeClassPtr, "<UnityEngine-EventSystems-ISubmitHandler-OnSubmit>d__35");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsCuAwUnique>.NativeClassPtr);
-            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsCuAwUnique>.NativeClassPtr, "<>1__state");
-            NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsCuAwUnique>.NativeClassPtr, "<>t__builder");
-            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsCuAwUnique>.NativeClassPtr, "<>4__this");
-            NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsCuAwUnique>.NativeClassPtr, "<>u__1");
-            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsCuAwUnique>.NativeClassPtr, 100663399);
-            NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsCuAwUnique>.NativeClassPtr, 100663400);
+            Il2CppClassPointerStore<_UnityEngine_EventSystems_ISubmitHandler_OnSubmit_d__35>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CustomButton>.NativeClassPtr, "<UnityEngine-EventSystems-ISubmitHandler-OnSubmit>d__35");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_UnityEngine_EventSystems_ISubmitHandler_OnSubmit_d__35>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_UnityEngine_EventSystems_ISubmitHandler_OnSubmit_d__35>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_UnityEngine_EventSystems_ISubmitHandler_OnSubmit_d__35>.NativeClassPtr, "<>t__builder");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_UnityEngine_EventSystems_ISubmitHandler_OnSubmit_d__35>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_UnityEngine_EventSystems_ISubmitHandler_OnSubmit_d__35>.NativeClassPtr, "<>u__1");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_UnityEngine_EventSystems_ISubmitHandler_OnSubmit_d__35>.NativeClassPtr, 100663399);
+            NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_UnityEngine_EventSystems_ISubmitHandler_OnSubmit_d__35>.NativeClassPtr, 100663400);
         }
         
-        public ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsCuAwUnique(IntPtr pointer) : base(pointer)
+        public _UnityEngine_EventSystems_ISubmitHandler_OnSubmit_d__35(IntPtr pointer) : base(pointer)
         {
         }
         
