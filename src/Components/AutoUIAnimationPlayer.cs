@@ -77,7 +77,7 @@ namespace ST.UI.Components
             // The native constructor runs on an object that il2cpp_object_new has already
             // allocated through the chained pointer constructor, so the managed wrapper and the
             // native instance share one pointer from the start.
-            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AutoUIAnimationPlayer.NativeMethodInfoPtr__ctor_Public_Void_IUIAnimationPlayer_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)ptrArray), out exc);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AutoUIAnimationPlayer.NativeMethodInfoPtr__ctor_Public_Void_IUIAnimationPlayer_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)ptrArray), out exc);
             // Any native exception captured in exc is rethrown here as a managed exception, so a
             // failed constructor never returns quietly.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -91,7 +91,7 @@ namespace ST.UI.Components
             // This first call only checks that the wrapper still holds a live native pointer and
             // throws before the invoke if it does not; its result is not used.
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AutoUIAnimationPlayer.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AutoUIAnimationPlayer.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -116,7 +116,7 @@ namespace ST.UI.Components
         {
             System.IntPtr exc;
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AutoUIAnimationPlayer.NativeMethodInfoPtr_Start_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AutoUIAnimationPlayer.NativeMethodInfoPtr_Start_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -249,7 +249,7 @@ namespace ST.UI.Components
                 // MoveNext runs on the unboxed struct data rather than on the box itself, because
                 // the native method expects a pointer to the value's fields; passing the boxed
                 // object would shift every field read by the object header.
-                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AutoUIAnimationPlayer._StartAnimation_d__6.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AutoUIAnimationPlayer._StartAnimation_d__6.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             
@@ -264,7 +264,7 @@ namespace ST.UI.Components
                 // The state machine is unboxed here for the same reason as in MoveNext; the single
                 // argument slot carries the stateMachine pointer, which may be zero when null is
                 // passed.
-                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AutoUIAnimationPlayer._StartAnimation_d__6.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ((void**)ptrArray), out exc);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AutoUIAnimationPlayer._StartAnimation_d__6.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ((void**)ptrArray), out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             

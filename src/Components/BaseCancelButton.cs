@@ -69,10 +69,9 @@ namespace ST.UI.Components
             // Throws if this wrapper has no native object, before anything is invoked.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // There are no parameters, so a null argument array is passed.
-            IntPtr* ptr = null;
             // SwitchOn is final natively, so the stored method pointer is invoked directly with no
             // virtual lookup.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SwitchOn_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SwitchOn_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -81,11 +80,10 @@ namespace ST.UI.Components
         public unsafe virtual void OnClick()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* ptr = null;
             // Resolves the override on the object's runtime class before invoking, so a subclass's
             // native OnClick runs. Invoking the stored base method pointer directly would skip
             // that override.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnClick_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnClick_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -94,10 +92,9 @@ namespace ST.UI.Components
         public unsafe virtual void OnClickFailed()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* ptr = null;
             // Uses the same virtual lookup as OnClick, so the failure handling of the object's own
             // class is the one called.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnClickFailed_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnClickFailed_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -106,8 +103,7 @@ namespace ST.UI.Components
         public unsafe virtual void Dispose()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

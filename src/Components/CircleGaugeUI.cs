@@ -63,18 +63,9 @@ namespace ST.UI.Components
                 // reports for "image", so it follows the native layout rather than a fixed number.
                 IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CircleGaugeUI.NativeFieldInfoPtr_image));
                 IntPtr intPtr = *(IntPtr*)(void*)pointer;
-                Image result;
                 // A zero pointer means the native field is unset, so no managed Image is built
                 // around it.
-                if (intPtr == (IntPtr)0)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = new Image(intPtr);
-                }
-                return result;
+                return intPtr == IntPtr.Zero ? null : new Image(intPtr);
             }
             set
             {

@@ -166,7 +166,7 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
             // The value may be null; it is passed to the native setter as a zero pointer. Only the
             // receiver itself must be non-null.
             asp[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ButtonGroup_Public_set_Void_INavigationFinder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) asp, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ButtonGroup_Public_set_Void_INavigationFinder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) asp, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -178,7 +178,7 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
     [CachedScanResults(RefRangeStart = 59247, RefRangeEnd = 59248, XrefRangeStart = 59247, XrefRangeEnd = 59248, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe virtual void Awake()
     {
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -290,7 +290,7 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
     {
         var asp = stackalloc IntPtr[1];
         asp[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Navigate_Public_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) asp, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Navigate_Public_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) asp, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -301,7 +301,7 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
     {
         var asp = stackalloc IntPtr[1];
         asp[0] = (IntPtr) (&i_offFade);
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_SwitchOff_Public_Virtual_New_Void_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) asp, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_SwitchOff_Public_Virtual_New_Void_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) asp, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -311,7 +311,7 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
     [CallerCount(0)]
     public unsafe virtual void SwitchOn()
     {
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_SwitchOn_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_SwitchOn_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -322,7 +322,7 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
     [CachedScanResults(RefRangeStart = 874921, RefRangeEnd = 874922, XrefRangeStart = 874914, XrefRangeEnd = 874921, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public virtual unsafe void Select()
     {
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Select_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Select_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -347,7 +347,7 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
     {
         var asp = stackalloc IntPtr[1];
         asp[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_EventSystems_IMoveHandler_OnMove_Private_Virtual_Final_New_Void_AxisEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) asp, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_EventSystems_IMoveHandler_OnMove_Private_Virtual_Final_New_Void_AxisEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) asp, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -360,7 +360,7 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
     {
         var asp = stackalloc IntPtr[1];
         asp[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_EventSystems_ISelectHandler_OnSelect_Private_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) asp, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_EventSystems_ISelectHandler_OnSelect_Private_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) asp, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -373,7 +373,7 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
     {
         var asp = stackalloc IntPtr[1];
         asp[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_EventSystems_IDeselectHandler_OnDeselect_Private_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) asp, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_EventSystems_IDeselectHandler_OnDeselect_Private_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) asp, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -387,7 +387,7 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
     {
         var asp = stackalloc IntPtr[1];
         asp[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_EventSystems_ISubmitHandler_OnSubmit_Private_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) asp, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_EventSystems_ISubmitHandler_OnSubmit_Private_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) asp, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -398,7 +398,7 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
     [CallerCount(0)]
     public unsafe virtual void InstantShowSelected()
     {
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_InstantShowSelected_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_InstantShowSelected_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -408,7 +408,7 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
     [CallerCount(0)]
     public unsafe virtual void InstantShowDeselected()
     {
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_InstantShowDeselected_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_InstantShowDeselected_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -444,7 +444,7 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
     [CallerCount(0)]
     public unsafe virtual void OnAfterClick()
     {
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnAfterClick_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnAfterClick_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -466,7 +466,7 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
     [CallerCount(0)]
     public unsafe virtual void OnMoved()
     {
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnMoved_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnMoved_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -476,7 +476,7 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
     [CallerCount(0)]
     public unsafe virtual void OnMoveFailed()
     {
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnMoveFailed_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnMoveFailed_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -489,7 +489,7 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
     public unsafe CustomButton() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CustomButton>.NativeClassPtr))
     {
         // Without this call the native fields keep their zeroed allocation values.
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -748,7 +748,7 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
         {
             // Instance methods on a value type take a pointer to the unboxed data, so the box is
             // unboxed before the call.
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -759,7 +759,7 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
             var asp = stackalloc IntPtr[1];
             asp[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
             // The same unboxing rule applies here; the state machine argument may be null.
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) asp, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) asp, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

@@ -23,10 +23,9 @@ namespace ST.UI.Components
         public unsafe virtual Il2CppSystem.Collections.Generic.IEnumerable<ICanNavigation> GetNavigations()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* ptr = null;
             // GetNavigations is abstract natively, so the implementation is looked up on the
             // object's actual class before invoking.
-            nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetNavigations_Public_Abstract_Virtual_New_IEnumerable_1_ICanNavigation_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetNavigations_Public_Abstract_Virtual_New_IEnumerable_1_ICanNavigation_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero result maps to null, not to an empty sequence.
             return num == 0 ? null : new Il2CppSystem.Collections.Generic.IEnumerable<ICanNavigation>(num);

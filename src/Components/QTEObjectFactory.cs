@@ -43,8 +43,7 @@ public class QTEObjectFactory : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A native null comes back as a C# null, so callers must check for it instead of expecting
         // an exception.
-        var nullableResult = il2cppMethodResult == IntPtr.Zero ? (QTEObject)null : new QTEObject(il2cppMethodResult);
-        return nullableResult;
+        return il2cppMethodResult == IntPtr.Zero ? null : new QTEObject(il2cppMethodResult);
     }
 
     static QTEObjectFactory()
@@ -94,8 +93,7 @@ public class QTEObjectFactory : Il2CppSystem.Object
             // reports, so a changed native layout is followed without recompiling; a zero slot
             // yields null rather than a wrapper around nothing.
             var __lastBoundSingleton = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image));
-            var returnValue = *(IntPtr*) __lastBoundSingleton == IntPtr.Zero ? null : new UnityEngine.UI.Image(*(IntPtr*) __lastBoundSingleton);
-            return returnValue;
+            return *(IntPtr*) __lastBoundSingleton == IntPtr.Zero ? null : new UnityEngine.UI.Image(*(IntPtr*) __lastBoundSingleton);
         }
 
         // Reference fields go through the runtime's write barrier so the native garbage collector
@@ -109,8 +107,7 @@ public class QTEObjectFactory : Il2CppSystem.Object
         get
         {
             var __lastBoundSingleton = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textures));
-            var returnValue = *(IntPtr*) __lastBoundSingleton == IntPtr.Zero ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Texture>(*(IntPtr*) __lastBoundSingleton);
-            return returnValue;
+            return *(IntPtr*) __lastBoundSingleton == IntPtr.Zero ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Texture>(*(IntPtr*) __lastBoundSingleton);
         }
 
         set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textures)), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -121,8 +118,7 @@ public class QTEObjectFactory : Il2CppSystem.Object
         get
         {
             var __lastBoundSingleton = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_successTextures));
-            var returnValue = *(IntPtr*) __lastBoundSingleton == IntPtr.Zero ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Texture>(*(IntPtr*) __lastBoundSingleton);
-            return returnValue;
+            return *(IntPtr*) __lastBoundSingleton == IntPtr.Zero ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Texture>(*(IntPtr*) __lastBoundSingleton);
         }
 
         set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_successTextures)), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -133,8 +129,7 @@ public class QTEObjectFactory : Il2CppSystem.Object
         get
         {
             var __lastBoundSingleton = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_failureTextures));
-            var returnValue = *(IntPtr*) __lastBoundSingleton == IntPtr.Zero ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Texture>(*(IntPtr*) __lastBoundSingleton);
-            return returnValue;
+            return *(IntPtr*) __lastBoundSingleton == IntPtr.Zero ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Texture>(*(IntPtr*) __lastBoundSingleton);
         }
 
         set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_failureTextures)), IL2CPP.Il2CppObjectBaseToPtr(value));

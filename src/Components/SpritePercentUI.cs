@@ -64,13 +64,13 @@ public class SpritePercentUI : Il2CppSystem.Object
 	public unsafe SpritePercentUI(UnityEngine.UI.Image image, Il2CppReferenceArray<UnityEngine.Texture> textures)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpritePercentUI>.NativeClassPtr))
 	{
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		// Two argument slots, in the order the native constructor declares them: image first, then
 		// textures.
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)image);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)textures);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Image_Il2CppReferenceArray_1_Texture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Image_Il2CppReferenceArray_1_Texture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
 		// Any exception raised inside the native constructor is rethrown here as a managed
 		// exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -78,11 +78,11 @@ public class SpritePercentUI : Il2CppSystem.Object
 
 	public virtual unsafe void SetParamater(float current, float max)
 	{
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		void** ptr = stackalloc void*[2];
 		*ptr = &current;
 		ptr[1] = &max;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetParamater_Public_Virtual_Final_New_Void_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetParamater_Public_Virtual_Final_New_Void_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

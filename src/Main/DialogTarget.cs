@@ -139,9 +139,7 @@ public class DialogTarget : BaseDialogTarget
             // builds a new wrapper, so two reads of the same field are not reference-equal.
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__target);
             IntPtr objectPointer2 = *(IntPtr*) objectPointer;
-            Transform result;
-            if (objectPointer2 == 0) result = null; else result = new Transform(objectPointer2);
-            return result;
+            return objectPointer2 == 0 ? null : new Transform(objectPointer2);
         } set {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the GC write barrier so the native collector sees the new
@@ -171,9 +169,7 @@ public class DialogTarget : BaseDialogTarget
         get {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spriteRenderer);
             IntPtr objectPointer2 = *(IntPtr*) objectPointer;
-            SpriteRenderer result;
-            if (objectPointer2 == 0) result = null; else result = new SpriteRenderer(objectPointer2);
-            return result;
+            return objectPointer2 == 0 ? null : new SpriteRenderer(objectPointer2);
         } set {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*) objectPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spriteRenderer)), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -183,9 +179,7 @@ public class DialogTarget : BaseDialogTarget
         get {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_talkingCharacter);
             IntPtr objectPointer2 = *(IntPtr*) objectPointer;
-            BaseTalkingCharacter result;
-            if (objectPointer2 == 0) result = null; else result = new BaseTalkingCharacter(objectPointer2);
-            return result;
+            return objectPointer2 == 0 ? null : new BaseTalkingCharacter(objectPointer2);
         } set {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*) objectPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_talkingCharacter)), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -214,9 +208,7 @@ public class DialogTarget : BaseDialogTarget
         get {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__diContainer);
             IntPtr objectPointer2 = *(IntPtr*) objectPointer;
-            DiContainer result;
-            if (objectPointer2 == 0) result = null; else result = new DiContainer(objectPointer2);
-            return result;
+            return objectPointer2 == 0 ? null : new DiContainer(objectPointer2);
         } set {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*) objectPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__diContainer)), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -226,9 +218,7 @@ public class DialogTarget : BaseDialogTarget
         get {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dialog);
             IntPtr objectPointer2 = *(IntPtr*) objectPointer;
-            GameObject result;
-            if (objectPointer2 == 0) result = null; else result = new GameObject(objectPointer2);
-            return result;
+            return objectPointer2 == 0 ? null : new GameObject(objectPointer2);
         } set {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*) objectPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dialog)), IL2CPP.Il2CppObjectBaseToPtr(value));

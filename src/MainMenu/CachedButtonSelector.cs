@@ -26,7 +26,7 @@ namespace ST.UI.MainMenu
             {
                 IntPtr* intPtr = stackalloc IntPtr[(int)1];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FirstSelectedButton_Public_set_Void_CachedSelectedElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FirstSelectedButton_Public_set_Void_CachedSelectedElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
                 // Any exception raised on the native side is rethrown here as a managed exception
                 // once the call returns.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -127,7 +127,7 @@ namespace ST.UI.MainMenu
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* intPtr = stackalloc IntPtr[(int)1];
             *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Select_Private_Void_CancellationToken_0, thisPtr, (void**)intPtr, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Select_Private_Void_CancellationToken_0, thisPtr, (void**)intPtr, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -150,7 +150,7 @@ namespace ST.UI.MainMenu
         {
             IntPtr* intPtr = stackalloc IntPtr[(int)1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(selectedGameObject);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSelectedButtonChange_Public_Void_CachedSelectedElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSelectedButtonChange_Public_Void_CachedSelectedElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -162,7 +162,7 @@ namespace ST.UI.MainMenu
         {
             IntPtr* intPtr = stackalloc IntPtr[(int)1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(deselectedElement);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnButtonDeselect_Public_Void_CachedSelectedElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnButtonDeselect_Public_Void_CachedSelectedElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -372,7 +372,7 @@ namespace ST.UI.MainMenu
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 // The state machine is unboxed as for MoveNext. A null argument passes as a zero
                 // pointer.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out var exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             
