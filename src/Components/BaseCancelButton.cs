@@ -137,18 +137,18 @@ namespace ST.UI.Components
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint value = *(nint*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputActionAsset));
+                nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint value = *(nint*)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputActionAsset));
                 // A zero pointer means the field is unset and maps to null, not to a wrapper
                 // around address zero.
                 return value == 0 ? null : new InputActionAsset(value);
             }
             set
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stores the reference through the GC write barrier, because a raw pointer write
                 // could let the collector miss the new reference. A null value clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputActionAsset)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputActionAsset)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -156,15 +156,15 @@ namespace ST.UI.Components
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(bool*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isSubscribing));
+                nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                return *(bool*)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isSubscribing));
             }
             set
             {
                 // A bool is not a reference, so it is written straight into the object with no
                 // write barrier.
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(bool*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isSubscribing)) = value;
+                nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                *(bool*)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isSubscribing)) = value;
             }
         }
 
@@ -172,16 +172,16 @@ namespace ST.UI.Components
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint value = *(nint*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__inputAction));
+                nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint value = *(nint*)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__inputAction));
                 return value == 0 ? null : new Il2CppSystem.Action<InputAction.CallbackContext>(value);
             }
             set
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Needs the same write barrier as the asset field, since the delegate is also a
                 // managed reference held by a native object.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__inputAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__inputAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

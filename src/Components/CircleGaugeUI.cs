@@ -61,18 +61,18 @@ namespace ST.UI.Components
             {
                 // The field's address is the native object base plus the offset the runtime
                 // reports for "image", so it follows the native layout rather than a fixed number.
-                IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CircleGaugeUI.NativeFieldInfoPtr_image));
-                IntPtr intPtr = *(IntPtr*)(void*)pointer;
+                IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CircleGaugeUI.NativeFieldInfoPtr_image));
+                IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
                 // A zero pointer means the native field is unset, so no managed Image is built
                 // around it.
-                return intPtr == IntPtr.Zero ? null : new Image(intPtr);
+                return pointer == IntPtr.Zero ? null : new Image(pointer);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Storing the pointer through the GC write barrier instead of a raw write lets the
                 // native collector track the new reference; a null value clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CircleGaugeUI.NativeFieldInfoPtr_image)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)(void*)self + (ulong)IL2CPP.il2cpp_field_get_offset(CircleGaugeUI.NativeFieldInfoPtr_image)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -162,11 +162,11 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         set
         {
-            var asp = stackalloc IntPtr[1];
+            var args = stackalloc IntPtr[1];
             // The value may be null; it is passed to the native setter as a zero pointer. Only the
             // receiver itself must be non-null.
-            asp[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ButtonGroup_Public_set_Void_INavigationFinder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) asp, out var exc);
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ButtonGroup_Public_set_Void_INavigationFinder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -191,10 +191,10 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
     public unsafe bool Navigate(AxisEventData eventData, ICanNavigation target)
     {
         // One slot per parameter, in declared order. The runtime reads this as its argument array.
-        var asp = stackalloc IntPtr[2];
-        asp[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
-        asp[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)target);
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Navigate_Private_Boolean_AxisEventData_ICanNavigation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) asp, out var exc);
+        var args = stackalloc IntPtr[2];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)target);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Navigate_Private_Boolean_AxisEventData_ICanNavigation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*) IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -288,9 +288,9 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 874910, XrefRangeEnd = 874913, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe virtual void Navigate(BaseEventData eventData)
     {
-        var asp = stackalloc IntPtr[1];
-        asp[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Navigate_Public_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) asp, out var exc);
+        var args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Navigate_Public_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -299,9 +299,9 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
     /// </summary>
     public unsafe virtual void SwitchOff(bool i_offFade = false)
     {
-        var asp = stackalloc IntPtr[1];
-        asp[0] = (IntPtr) (&i_offFade);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_SwitchOff_Public_Virtual_New_Void_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) asp, out var exc);
+        var args = stackalloc IntPtr[1];
+        args[0] = (IntPtr) (&i_offFade);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_SwitchOff_Public_Virtual_New_Void_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -345,9 +345,9 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 874922, XrefRangeEnd = 874953, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public virtual unsafe void UnityEngine_EventSystems_IMoveHandler_OnMove(AxisEventData eventData)
     {
-        var asp = stackalloc IntPtr[1];
-        asp[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_EventSystems_IMoveHandler_OnMove_Private_Virtual_Final_New_Void_AxisEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) asp, out var exc);
+        var args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_EventSystems_IMoveHandler_OnMove_Private_Virtual_Final_New_Void_AxisEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -358,9 +358,9 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 874953, XrefRangeEnd = 874954, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public virtual unsafe void UnityEngine_EventSystems_ISelectHandler_OnSelect(BaseEventData eventData)
     {
-        var asp = stackalloc IntPtr[1];
-        asp[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_EventSystems_ISelectHandler_OnSelect_Private_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) asp, out var exc);
+        var args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_EventSystems_ISelectHandler_OnSelect_Private_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -371,9 +371,9 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 874954, XrefRangeEnd = 874955, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public virtual unsafe void UnityEngine_EventSystems_IDeselectHandler_OnDeselect(BaseEventData eventData)
     {
-        var asp = stackalloc IntPtr[1];
-        asp[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_EventSystems_IDeselectHandler_OnDeselect_Private_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) asp, out var exc);
+        var args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_EventSystems_IDeselectHandler_OnDeselect_Private_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -385,9 +385,9 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 874955, XrefRangeEnd = 874961, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public virtual unsafe void UnityEngine_EventSystems_ISubmitHandler_OnSubmit(BaseEventData eventData)
     {
-        var asp = stackalloc IntPtr[1];
-        asp[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_EventSystems_ISubmitHandler_OnSubmit_Private_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) asp, out var exc);
+        var args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_EventSystems_ISubmitHandler_OnSubmit_Private_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -756,10 +756,10 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)
         {
-            var asp = stackalloc IntPtr[1];
-            asp[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+            var args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
             // The same unboxing rule applies here; the state machine argument may be null.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) asp, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -804,8 +804,8 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
         {
             get
             {
-                var returnValue = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
-                return new AsyncVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncVoidMethodBuilder>.NativeClassPtr, returnValue));
+                var fieldAddress = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+                return new AsyncVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncVoidMethodBuilder>.NativeClassPtr, fieldAddress));
             }
         }
         
@@ -832,8 +832,8 @@ public class CustomButton : MonoBehaviour, ICanNavigation, ISwitchableButton
         {
             get
             {
-                var returnValue = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
-                return new UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, returnValue));
+                var fieldAddress = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                return new UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, fieldAddress));
             }
         }
     }

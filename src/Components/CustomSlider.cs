@@ -89,13 +89,13 @@ public class CustomSlider : MonoBehaviour, ICanNavigation, ISwitchableButton
 		// Looking the method up through il2cpp_object_get_virtual_method picks the implementation
 		// for the native object's actual class, so an override in a subclass is the one invoked.
 		nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(instance, NativeMethodInfoPtr_IsActive_Public_Virtual_New_Boolean_0), instance, null, out nint exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(instance, NativeMethodInfoPtr_IsActive_Public_Virtual_New_Boolean_0), instance, null, out nint exception);
 		// A native exception comes back through the out parameter and is rethrown here as a
 		// managed one. This check must come before the result is unboxed, because a failed call
 		// leaves no result to read.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The runtime returns value types boxed, so the bool is read through the unboxed pointer.
-		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	public virtual unsafe Transform Transform
@@ -106,11 +106,11 @@ public class CustomSlider : MonoBehaviour, ICanNavigation, ISwitchableButton
 		{
 			// Members marked Final are invoked through their method pointer as is; the others
 			// first look up the override on the object's class.
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Transform_Public_Virtual_Final_New_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Transform_Public_Virtual_Final_New_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer means the native getter returned null. It maps to null rather than to
 			// a proxy around address zero.
-			return (intPtr == 0) ? null : new Transform(intPtr);
+			return (result == 0) ? null : new Transform(result);
 		}
 	}
 
@@ -120,9 +120,9 @@ public class CustomSlider : MonoBehaviour, ICanNavigation, ISwitchableButton
 		[CachedScanResults(RefRangeStart = 874992, RefRangeEnd = 874994, XrefRangeStart = 874974, XrefRangeEnd = 874992)]
 		get
 		{
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ButtonGroup_Public_get_INavigationFinder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ButtonGroup_Public_get_INavigationFinder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (intPtr == 0) ? null : new INavigationFinder(intPtr);
+			return (result == 0) ? null : new INavigationFinder(result);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0)]
@@ -159,9 +159,9 @@ public class CustomSlider : MonoBehaviour, ICanNavigation, ISwitchableButton
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(eventData);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)target);
 		// The method is static, so the instance argument is zero.
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NavigateSafely_Private_Static_Boolean_AxisEventData_ICanNavigation_0, 0, (void**)ptr, out nint exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NavigateSafely_Private_Static_Boolean_AxisEventData_ICanNavigation_0, 0, (void**)ptr, out nint exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -170,18 +170,18 @@ public class CustomSlider : MonoBehaviour, ICanNavigation, ISwitchableButton
 	{
 		// A zero result maps to null, so callers must handle the case where no selectable is
 		// returned.
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindSelectableOnUp_Private_ICanNavigation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindSelectableOnUp_Private_ICanNavigation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return Navigation.ToCanNavigation(intPtr);
+		return Navigation.ToCanNavigation(result);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 875023, XrefRangeEnd = 875031)]
 	public unsafe ICanNavigation FindSelectableOnDown()
 	{
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindSelectableOnDown_Private_ICanNavigation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindSelectableOnDown_Private_ICanNavigation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return Navigation.ToCanNavigation(intPtr);
+		return Navigation.ToCanNavigation(result);
 	}
 
 	[CallerCount(12)]
@@ -190,9 +190,9 @@ public class CustomSlider : MonoBehaviour, ICanNavigation, ISwitchableButton
 	{
 		// Invoked directly through its pointer, with no override lookup, unlike IsActive, which
 		// shares the same scan attributes.
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanBeNavigated_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanBeNavigated_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -235,9 +235,9 @@ public class CustomSlider : MonoBehaviour, ICanNavigation, ISwitchableButton
 	[CallerCount(0)]
 	public virtual unsafe bool HasSelection()
 	{
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasSelection_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasSelection_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -304,9 +304,9 @@ public class CustomSlider : MonoBehaviour, ICanNavigation, ISwitchableButton
 		nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The task is built directly from the returned pointer, without the zero check that the
 		// reference-returning members make.
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(instance, NativeMethodInfoPtr_ShowSelected_Protected_Virtual_New_UniTask_0), instance, null, out nint exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(instance, NativeMethodInfoPtr_ShowSelected_Protected_Virtual_New_UniTask_0), instance, null, out nint exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return new UniTask(intPtr);
+		return new UniTask(result);
 	}
 
 	[CallerCount(0)]
@@ -314,9 +314,9 @@ public class CustomSlider : MonoBehaviour, ICanNavigation, ISwitchableButton
 	public virtual unsafe UniTask ShowDeselected()
 	{
 		nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(instance, NativeMethodInfoPtr_ShowDeselected_Protected_Virtual_New_UniTask_0), instance, null, out nint exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(instance, NativeMethodInfoPtr_ShowDeselected_Protected_Virtual_New_UniTask_0), instance, null, out nint exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return new UniTask(intPtr);
+		return new UniTask(result);
 	}
 
 	[CallerCount(0)]
@@ -457,17 +457,17 @@ public class CustomSlider : MonoBehaviour, ICanNavigation, ISwitchableButton
 		get
 		{
 			// The stored reference is read as a raw pointer; zero maps to null.
-			nint intPtr = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__selectOnUp));
-			return (intPtr == 0) ? null : new GameObject(intPtr);
+			nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__selectOnUp));
+			return (pointer == 0) ? null : new GameObject(pointer);
 		}
 		set
 		{
 			// Reference fields are written through the GC write barrier so the collector sees the
 			// new reference. A plain pointer write, as the bool fields use, would bypass it.
 			// Assigning null stores zero.
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num2 = num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__selectOnUp);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num2, IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__selectOnUp);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -475,15 +475,15 @@ public class CustomSlider : MonoBehaviour, ICanNavigation, ISwitchableButton
 	{
 		get
 		{
-			nint intPtr = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__selectOnDown));
-			return (intPtr == 0) ? null : new GameObject(intPtr);
+			nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__selectOnDown));
+			return (pointer == 0) ? null : new GameObject(pointer);
 		}
 		set
 		{
 			// Same barrier-backed store as _selectOnUp.
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num2 = num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__selectOnDown);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num2, IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__selectOnDown);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -491,16 +491,16 @@ public class CustomSlider : MonoBehaviour, ICanNavigation, ISwitchableButton
 	{
 		get
 		{
-			nint intPtr = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__buttonGroup));
-			return (intPtr == 0) ? null : new INavigationFinder(intPtr);
+			nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__buttonGroup));
+			return (pointer == 0) ? null : new INavigationFinder(pointer);
 		}
 		set
 		{
 			// Same barrier-backed store as _selectOnUp. This writes the field directly, while the
 			// ButtonGroup property goes through the native setter.
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num2 = num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__buttonGroup);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num2, IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__buttonGroup);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -25,10 +25,10 @@ namespace ST.UI.Components
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // GetNavigations is abstract natively, so the implementation is looked up on the
             // object's actual class before invoking.
-            nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetNavigations_Public_Abstract_Virtual_New_IEnumerable_1_ICanNavigation_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetNavigations_Public_Abstract_Virtual_New_IEnumerable_1_ICanNavigation_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero result maps to null, not to an empty sequence.
-            return num == 0 ? null : new Il2CppSystem.Collections.Generic.IEnumerable<ICanNavigation>(num);
+            return result == 0 ? null : new Il2CppSystem.Collections.Generic.IEnumerable<ICanNavigation>(result);
         }
 
         static INavigationFinder()

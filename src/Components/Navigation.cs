@@ -36,9 +36,9 @@ public abstract class Navigation : Il2CppSystem.Object
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)current);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(navigationFinder);
         ptr[3] = (nint)(&useLoop);
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindCustomButton_Public_Static_ICanNavigation_Vector3_ICanNavigation_INavigationFinder_Boolean_0, 0, (void**)ptr, out nint exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindCustomButton_Public_Static_ICanNavigation_Vector3_ICanNavigation_INavigationFinder_Boolean_0, 0, (void**)ptr, out nint exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return ToCanNavigation(intPtr);
+        return ToCanNavigation(result);
     }
 
     /// <summary>

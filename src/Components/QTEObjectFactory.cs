@@ -37,13 +37,13 @@ public class QTEObjectFactory : Il2CppSystem.Object
     public unsafe QTEObject Create() {
         // Create takes no arguments, so a null argument array is passed; a native exception is
         // returned through exc instead of being thrown across the boundary.
-        var il2cppMethodResult = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_QTEObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_QTEObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
         // This must run before the result is used, because a failed call can still return a
         // pointer value that means nothing.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A native null comes back as a C# null, so callers must check for it instead of expecting
         // an exception.
-        return il2cppMethodResult == IntPtr.Zero ? null : new QTEObject(il2cppMethodResult);
+        return result == IntPtr.Zero ? null : new QTEObject(result);
     }
 
     static QTEObjectFactory()
@@ -92,8 +92,8 @@ public class QTEObjectFactory : Il2CppSystem.Object
             // The field is read at the native object's address plus the offset the runtime
             // reports, so a changed native layout is followed without recompiling; a zero slot
             // yields null rather than a wrapper around nothing.
-            var __lastBoundSingleton = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image));
-            return *(IntPtr*) __lastBoundSingleton == IntPtr.Zero ? null : new UnityEngine.UI.Image(*(IntPtr*) __lastBoundSingleton);
+            var fieldAddress = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image));
+            return *(IntPtr*) fieldAddress == IntPtr.Zero ? null : new UnityEngine.UI.Image(*(IntPtr*) fieldAddress);
         }
 
         // Reference fields go through the runtime's write barrier so the native garbage collector
@@ -106,8 +106,8 @@ public class QTEObjectFactory : Il2CppSystem.Object
     {
         get
         {
-            var __lastBoundSingleton = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textures));
-            return *(IntPtr*) __lastBoundSingleton == IntPtr.Zero ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Texture>(*(IntPtr*) __lastBoundSingleton);
+            var fieldAddress = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textures));
+            return *(IntPtr*) fieldAddress == IntPtr.Zero ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Texture>(*(IntPtr*) fieldAddress);
         }
 
         set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textures)), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -117,8 +117,8 @@ public class QTEObjectFactory : Il2CppSystem.Object
     {
         get
         {
-            var __lastBoundSingleton = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_successTextures));
-            return *(IntPtr*) __lastBoundSingleton == IntPtr.Zero ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Texture>(*(IntPtr*) __lastBoundSingleton);
+            var fieldAddress = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_successTextures));
+            return *(IntPtr*) fieldAddress == IntPtr.Zero ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Texture>(*(IntPtr*) fieldAddress);
         }
 
         set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_successTextures)), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -128,8 +128,8 @@ public class QTEObjectFactory : Il2CppSystem.Object
     {
         get
         {
-            var __lastBoundSingleton = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_failureTextures));
-            return *(IntPtr*) __lastBoundSingleton == IntPtr.Zero ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Texture>(*(IntPtr*) __lastBoundSingleton);
+            var fieldAddress = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_failureTextures));
+            return *(IntPtr*) fieldAddress == IntPtr.Zero ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Texture>(*(IntPtr*) fieldAddress);
         }
 
         set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_failureTextures)), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -141,8 +141,8 @@ public class QTEObjectFactory : Il2CppSystem.Object
         {
             // Reads the allowed time straight from native memory on every access, so nothing is
             // cached on the managed side.
-            var __lastBoundSingleton = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_time));
-            return *(float*) __lastBoundSingleton;
+            var fieldAddress = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_time));
+            return *(float*) fieldAddress;
         }
 
         // A float is stored inline in the object, so it is written directly with no write barrier;

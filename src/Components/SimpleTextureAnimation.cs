@@ -50,14 +50,14 @@ namespace ST.UI.Components
             {
                 // Throws on a wrapper whose native pointer is zero before any native call is made.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsFinished_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+                IntPtr exception;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsFinished_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 // A native exception is rethrown as a managed one before the result pointer is
                 // touched, so the unbox below never sees a failed call's result.
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native getter returns a boxed bool; unboxing yields a pointer into that box,
                 // read once here.
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -93,15 +93,15 @@ namespace ST.UI.Components
         public unsafe SimpleTextureAnimation(UnityEngine.UI.Image image, Il2CppReferenceArray<UnityEngine.Texture> texture, float timePerTexture)
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SimpleTextureAnimation>.NativeClassPtr))
         {
-            IntPtr intPtr;
+            IntPtr exception;
             // In the order the native constructor declares them: the objects by their pointers,
             // the time by the address of its value.
             IntPtr* args = stackalloc IntPtr[3];
             *args = IL2CPP.Il2CppObjectBaseToPtr(image);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(texture);
             args[2] = (IntPtr)(&timePerTexture);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Image_Il2CppReferenceArray_1_Texture_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Image_Il2CppReferenceArray_1_Texture_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public unsafe UnityEngine.UI.Image image
@@ -110,16 +110,16 @@ namespace ST.UI.Components
             {
                 // Reads the object reference stored at the field's runtime offset; a zero pointer
                 // maps to null rather than an empty wrapper.
-                IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image));
-                return (!(intPtr == IntPtr.Zero)) ? new UnityEngine.UI.Image(intPtr) : null;
+                IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image));
+                return (!(pointer == IntPtr.Zero)) ? new UnityEngine.UI.Image(pointer) : null;
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields are written through the GC write barrier so the native
                 // collector tracks the new reference; a plain pointer store could let it be
                 // collected while still referenced. Null stores a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)(void*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -127,13 +127,13 @@ namespace ST.UI.Components
         {
             get
             {
-                IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_texture));
-                return (!(intPtr == IntPtr.Zero)) ? new Il2CppReferenceArray<UnityEngine.Texture>(intPtr) : null;
+                IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_texture));
+                return (!(pointer == IntPtr.Zero)) ? new Il2CppReferenceArray<UnityEngine.Texture>(pointer) : null;
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_texture)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)(void*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_texture)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -182,20 +182,20 @@ namespace ST.UI.Components
         {
             // Null check only; the call below fetches the pointer again.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Begin_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Begin_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public virtual unsafe void Update(float deltaTime)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr exception;
             // The time goes to the native method by the address of its value.
             IntPtr* args = stackalloc IntPtr[1];
             *args = (IntPtr)(&deltaTime);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

@@ -53,13 +53,13 @@ namespace ST.UI.Components
         {
             get
             {
-                IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__simpleSpeechBubblePrefab));
-                return (!(intPtr == IntPtr.Zero)) ? new SimpleSpeechBubble(intPtr) : null;
+                IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__simpleSpeechBubblePrefab));
+                return (!(pointer == IntPtr.Zero)) ? new SimpleSpeechBubble(pointer) : null;
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__simpleSpeechBubblePrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)(void*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__simpleSpeechBubblePrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -68,11 +68,11 @@ namespace ST.UI.Components
         public unsafe SpeechBubbleFactory(SimpleSpeechBubble simpleSpeechBubblePrefab)
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpeechBubbleFactory>.NativeClassPtr))
         {
-            IntPtr intPtr;
+            IntPtr exception;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(simpleSpeechBubblePrefab);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SimpleSpeechBubble_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SimpleSpeechBubble_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -80,11 +80,11 @@ namespace ST.UI.Components
         public override unsafe SimpleSpeechBubble CreateInstance()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateInstance_Protected_Virtual_SimpleSpeechBubble_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateInstance_Protected_Virtual_SimpleSpeechBubble_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero result becomes null rather than a wrapper around a zero pointer.
-            return (!(intPtr2 == IntPtr.Zero)) ? new SimpleSpeechBubble(intPtr2) : null;
+            return (!(result == IntPtr.Zero)) ? new SimpleSpeechBubble(result) : null;
         }
 
         [CallerCount(1)]
@@ -92,13 +92,13 @@ namespace ST.UI.Components
         public unsafe SimpleSpeechBubble GetSimpleSpeechBubble(IDialogTarget dialogTarget)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr exception;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(dialogTarget);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSimpleSpeechBubble_Public_SimpleSpeechBubble_IDialogTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSimpleSpeechBubble_Public_SimpleSpeechBubble_IDialogTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // Native exceptions are rethrown before the result is wrapped.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return (!(intPtr2 == IntPtr.Zero)) ? new SimpleSpeechBubble(intPtr2) : null;
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return (!(result == IntPtr.Zero)) ? new SimpleSpeechBubble(result) : null;
         }
     }
 }

@@ -29,18 +29,18 @@ public class SpritePercentUI : Il2CppSystem.Object
 		{
 			// The field offset is looked up on each access, and the slot is read straight out of
 			// the native object's memory at that offset.
-			nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image));
-			nint intPtr2 = *(nint*)intPtr;
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image));
+			nint pointer = *(nint*)fieldAddress;
 			// A zero slot means the native field holds no object, so null is returned rather than
 			// a wrapper around address zero.
-			return (intPtr2 == 0) ? null : new UnityEngine.UI.Image(intPtr2);
+			return (pointer == 0) ? null : new UnityEngine.UI.Image(pointer);
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Writes must pass through the garbage collector's write barrier; a raw pointer store
 			// could let the collector miss the new reference. A null value stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -48,14 +48,14 @@ public class SpritePercentUI : Il2CppSystem.Object
 	{
 		get
 		{
-			nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textures));
-			nint intPtr2 = *(nint*)intPtr;
-			return (intPtr2 == 0) ? null : new Il2CppReferenceArray<UnityEngine.Texture>(intPtr2);
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textures));
+			nint pointer = *(nint*)fieldAddress;
+			return (pointer == 0) ? null : new Il2CppReferenceArray<UnityEngine.Texture>(pointer);
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textures), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textures), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -26,17 +26,17 @@ public class TutorialSpeechBubble : Il2CppSystem.Object
 	{
 		get
 		{
-			nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__simpleSpeechBubble));
-			nint intPtr2 = *(nint*)intPtr;
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__simpleSpeechBubble));
+			nint pointer = *(nint*)fieldAddress;
 			// Zero in the native slot yields null instead of a wrapper around address zero.
-			return (intPtr2 == 0) ? null : new SimpleSpeechBubble(intPtr2);
+			return (pointer == 0) ? null : new SimpleSpeechBubble(pointer);
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write barrier keeps the collector aware of the new reference; a plain store
 			// could leave it unseen.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__simpleSpeechBubble), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__simpleSpeechBubble), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

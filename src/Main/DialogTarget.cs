@@ -137,9 +137,9 @@ public class DialogTarget : BaseDialogTarget
         get {
             // A reference field holds a native pointer. Zero maps to null, and every other read
             // builds a new wrapper, so two reads of the same field are not reference-equal.
-            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__target);
-            IntPtr objectPointer2 = *(IntPtr*) objectPointer;
-            return objectPointer2 == 0 ? null : new Transform(objectPointer2);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__target);
+            IntPtr pointer = *(IntPtr*) fieldAddress;
+            return pointer == 0 ? null : new Transform(pointer);
         } set {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the GC write barrier so the native collector sees the new
@@ -149,27 +149,27 @@ public class DialogTarget : BaseDialogTarget
     }
     public unsafe Vector3 _offset {
         get {
-            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__offset);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__offset);
             // Value fields are read and written in place at the field offset with no barrier,
             // because they hold no object reference.
-            return *(Vector3*) objectPointer;
+            return *(Vector3*) fieldAddress;
         } set {
             *(Vector3*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__offset)) = value;
         }
     }
     public unsafe bool useSpriteFlip {
         get {
-            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useSpriteFlip);
-            return *(bool*) objectPointer;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useSpriteFlip);
+            return *(bool*) fieldAddress;
         } set {
             *(bool*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useSpriteFlip)) = value;
         }
     }
     public unsafe SpriteRenderer spriteRenderer {
         get {
-            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spriteRenderer);
-            IntPtr objectPointer2 = *(IntPtr*) objectPointer;
-            return objectPointer2 == 0 ? null : new SpriteRenderer(objectPointer2);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spriteRenderer);
+            IntPtr pointer = *(IntPtr*) fieldAddress;
+            return pointer == 0 ? null : new SpriteRenderer(pointer);
         } set {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*) objectPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spriteRenderer)), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -177,9 +177,9 @@ public class DialogTarget : BaseDialogTarget
     }
     public unsafe BaseTalkingCharacter talkingCharacter {
         get {
-            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_talkingCharacter);
-            IntPtr objectPointer2 = *(IntPtr*) objectPointer;
-            return objectPointer2 == 0 ? null : new BaseTalkingCharacter(objectPointer2);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_talkingCharacter);
+            IntPtr pointer = *(IntPtr*) fieldAddress;
+            return pointer == 0 ? null : new BaseTalkingCharacter(pointer);
         } set {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*) objectPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_talkingCharacter)), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -190,25 +190,25 @@ public class DialogTarget : BaseDialogTarget
     /// </summary>
     public unsafe bool doesDialogExtendRight {
         get {
-            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_doesDialogExtendRight);
-            return *(bool*) objectPointer;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_doesDialogExtendRight);
+            return *(bool*) fieldAddress;
         } set {
             *(bool*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_doesDialogExtendRight)) = value;
         }
     }
     public unsafe bool autoCreateDialog {
         get {
-            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_autoCreateDialog);
-            return *(bool*) objectPointer;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_autoCreateDialog);
+            return *(bool*) fieldAddress;
         } set {
             *(bool*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_autoCreateDialog)) = value;
         }
     }
     public unsafe DiContainer _diContainer {
         get {
-            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__diContainer);
-            IntPtr objectPointer2 = *(IntPtr*) objectPointer;
-            return objectPointer2 == 0 ? null : new DiContainer(objectPointer2);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__diContainer);
+            IntPtr pointer = *(IntPtr*) fieldAddress;
+            return pointer == 0 ? null : new DiContainer(pointer);
         } set {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*) objectPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__diContainer)), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -216,9 +216,9 @@ public class DialogTarget : BaseDialogTarget
     }
     public unsafe GameObject dialog {
         get {
-            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dialog);
-            IntPtr objectPointer2 = *(IntPtr*) objectPointer;
-            return objectPointer2 == 0 ? null : new GameObject(objectPointer2);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dialog);
+            IntPtr pointer = *(IntPtr*) fieldAddress;
+            return pointer == 0 ? null : new GameObject(pointer);
         } set {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*) objectPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dialog)), IL2CPP.Il2CppObjectBaseToPtr(value));

@@ -24,9 +24,9 @@ namespace ST.UI.MainMenu
             [CachedScanResults(MetadataInitTokenRva = default, MetadataInitFlagRva = default, RefRangeStart = 25515, RefRangeEnd = 25516, XrefRangeStart = 25515, XrefRangeEnd = 25516)]
             set
             {
-                IntPtr* intPtr = stackalloc IntPtr[(int)1];
-                *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FirstSelectedButton_Public_set_Void_CachedSelectedElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+                IntPtr* args = stackalloc IntPtr[(int)1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FirstSelectedButton_Public_set_Void_CachedSelectedElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
                 // Any exception raised on the native side is rethrown here as a managed exception
                 // once the call returns.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -125,9 +125,9 @@ namespace ST.UI.MainMenu
         public unsafe void Select(CancellationToken cancellationToken)
         {
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* intPtr = stackalloc IntPtr[(int)1];
-            *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Select_Private_Void_CancellationToken_0, thisPtr, (void**)intPtr, out var exc);
+            IntPtr* args = stackalloc IntPtr[(int)1];
+            *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Select_Private_Void_CancellationToken_0, thisPtr, (void**)args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -148,9 +148,9 @@ namespace ST.UI.MainMenu
         [CallerCount(0), CachedScanResults(MetadataInitTokenRva = default, MetadataInitFlagRva = default, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 874481, XrefRangeEnd = 874482)]
         public unsafe void OnSelectedButtonChange(CachedSelectedElement selectedGameObject)
         {
-            IntPtr* intPtr = stackalloc IntPtr[(int)1];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(selectedGameObject);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSelectedButtonChange_Public_Void_CachedSelectedElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+            IntPtr* args = stackalloc IntPtr[(int)1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(selectedGameObject);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSelectedButtonChange_Public_Void_CachedSelectedElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -160,9 +160,9 @@ namespace ST.UI.MainMenu
         [CallerCount(3), CachedScanResults(MetadataInitTokenRva = default, MetadataInitFlagRva = default, RefRangeStart = 577280, RefRangeEnd = 577283, XrefRangeStart = 577280, XrefRangeEnd = 577283)]
         public unsafe void OnButtonDeselect(CachedSelectedElement deselectedElement)
         {
-            IntPtr* intPtr = stackalloc IntPtr[(int)1];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(deselectedElement);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnButtonDeselect_Public_Void_CachedSelectedElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+            IntPtr* args = stackalloc IntPtr[(int)1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(deselectedElement);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnButtonDeselect_Public_Void_CachedSelectedElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -368,11 +368,11 @@ namespace ST.UI.MainMenu
             [CallerCount(0), CachedScanResults(MetadataInitTokenRva = default, MetadataInitFlagRva = default, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0)]
             public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)
             {
-                IntPtr* intPtr = stackalloc IntPtr[(int)1];
-                *intPtr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                IntPtr* args = stackalloc IntPtr[(int)1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 // The state machine is unboxed as for MoveNext. A null argument passes as a zero
                 // pointer.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out var exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             

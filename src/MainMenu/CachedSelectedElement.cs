@@ -19,10 +19,10 @@ public class CachedSelectedElement : InitializeSelectable
 		// The result is discarded; the call only throws when this wrapper has no native object,
 		// before any native invoke happens.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(CachedSelectedElement.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		// A native exception comes back through intPtr and is rethrown here as a managed one.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(CachedSelectedElement.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		// A native exception comes back through the out value and is rethrown here as a managed one.
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -30,9 +30,9 @@ public class CachedSelectedElement : InitializeSelectable
 	public unsafe void Reset()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(CachedSelectedElement.NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(CachedSelectedElement.NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -40,11 +40,11 @@ public class CachedSelectedElement : InitializeSelectable
 	public unsafe override void OnSelectByStick()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exception;
 		// Resolves the override on the object's actual native class first, so a native subclass's
 		// OnSelectByStick runs rather than this class's body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CachedSelectedElement.NativeMethodInfoPtr_OnSelectByStick_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CachedSelectedElement.NativeMethodInfoPtr_OnSelectByStick_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -52,11 +52,11 @@ public class CachedSelectedElement : InitializeSelectable
 	public unsafe override void OnSelectByTransition()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exception;
 		// Same virtual lookup as OnSelectByStick, so native overrides of the transition handler
 		// are honoured.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CachedSelectedElement.NativeMethodInfoPtr_OnSelectByTransition_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CachedSelectedElement.NativeMethodInfoPtr_OnSelectByTransition_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -66,20 +66,20 @@ public class CachedSelectedElement : InitializeSelectable
 		// One argument slot; a null eventData is passed as a zero pointer.
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(eventData);
-		IntPtr intPtr;
+		IntPtr exception;
 		// Called directly with no virtual lookup, unlike the select handlers, so the method bound
 		// to this class is the one that runs.
-		IL2CPP.il2cpp_runtime_invoke(CachedSelectedElement.NativeMethodInfoPtr_OnDeselect_Public_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(CachedSelectedElement.NativeMethodInfoPtr_OnDeselect_Public_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(12)]
 	[CachedScanResults(RefRangeStart = 75368, RefRangeEnd = 75380, XrefRangeStart = 75368, XrefRangeEnd = 75380, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe CachedSelectedElement() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CachedSelectedElement>.NativeClassPtr))
 	{
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(CachedSelectedElement.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(CachedSelectedElement.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static CachedSelectedElement()
@@ -109,19 +109,19 @@ public class CachedSelectedElement : InitializeSelectable
 		{
 			// The field offset is asked of the runtime on every access rather than fixed in this
 			// code.
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CachedSelectedElement.NativeFieldInfoPtr__cachedButtonSelector));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CachedSelectedElement.NativeFieldInfoPtr__cachedButtonSelector));
+			IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
 			// A zero field reads as null; otherwise each read builds a fresh wrapper, so two reads
 			// of the same field are never reference-equal.
-			return (intPtr2 == IntPtr.Zero) ? null : new CachedButtonSelector(intPtr2);
+			return (pointer == IntPtr.Zero) ? null : new CachedButtonSelector(pointer);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores through the GC write barrier so the collector sees the new reference; a plain
 			// pointer write could leave the referenced object unseen and collected. A null value
 			// stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CachedSelectedElement.NativeFieldInfoPtr__cachedButtonSelector)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(CachedSelectedElement.NativeFieldInfoPtr__cachedButtonSelector)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -129,14 +129,14 @@ public class CachedSelectedElement : InitializeSelectable
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CachedSelectedElement.NativeFieldInfoPtr__serializedSoundData));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 == IntPtr.Zero) ? null : new CriwareExtensions.SerializedSoundData(intPtr2);
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CachedSelectedElement.NativeFieldInfoPtr__serializedSoundData));
+			IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
+			return (pointer == IntPtr.Zero) ? null : new CriwareExtensions.SerializedSoundData(pointer);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CachedSelectedElement.NativeFieldInfoPtr__serializedSoundData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(CachedSelectedElement.NativeFieldInfoPtr__serializedSoundData)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -144,14 +144,14 @@ public class CachedSelectedElement : InitializeSelectable
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CachedSelectedElement.NativeFieldInfoPtr__soundPlayer));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 == IntPtr.Zero) ? null : new ST.Sounds.Domain.ISoundPlayer(intPtr2);
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CachedSelectedElement.NativeFieldInfoPtr__soundPlayer));
+			IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
+			return (pointer == IntPtr.Zero) ? null : new ST.Sounds.Domain.ISoundPlayer(pointer);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CachedSelectedElement.NativeFieldInfoPtr__soundPlayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(CachedSelectedElement.NativeFieldInfoPtr__soundPlayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
