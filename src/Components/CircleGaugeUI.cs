@@ -61,8 +61,8 @@ namespace ST.UI.Components
             {
                 // The field's address is the native object base plus the offset the runtime
                 // reports for "image", so it follows the native layout rather than a fixed number.
-                IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CircleGaugeUI.NativeFieldInfoPtr_image));
-                IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CircleGaugeUI.NativeFieldInfoPtr_image));
+                IntPtr pointer = *(IntPtr*)fieldAddress;
                 // A zero pointer means the native field is unset, so no managed Image is built
                 // around it.
                 return pointer == IntPtr.Zero ? null : new Image(pointer);
@@ -72,7 +72,7 @@ namespace ST.UI.Components
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Storing the pointer through the GC write barrier instead of a raw write lets the
                 // native collector track the new reference; a null value clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)(void*)self + (ulong)IL2CPP.il2cpp_field_get_offset(CircleGaugeUI.NativeFieldInfoPtr_image)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (ulong)IL2CPP.il2cpp_field_get_offset(CircleGaugeUI.NativeFieldInfoPtr_image)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -16,7 +16,7 @@ public abstract class Navigation : Il2CppSystem.Object
     {
         // The runtime class must be resolved and initialized before method lookups, because the
         // tokens below are resolved against this class pointer.
-        Il2CppClassPointerStore<Navigation>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("ST.Presenter.UI.dll", "ST.UI.Components", "Navigation");
+        Il2CppClassPointerStore<Navigation>.NativeClassPtr = IL2CPP.GetIl2CppClass("ST.Presenter.UI.dll", "ST.UI.Components", "Navigation");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Navigation>.NativeClassPtr);
         // Metadata tokens bind to the native methods by position, so they must match the runtime
         // assembly exactly.

@@ -57,7 +57,7 @@ namespace ST.UI.Components
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native getter returns a boxed bool; unboxing yields a pointer into that box,
                 // read once here.
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -111,7 +111,7 @@ namespace ST.UI.Components
                 // Reads the object reference stored at the field's runtime offset; a zero pointer
                 // maps to null rather than an empty wrapper.
                 IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image));
-                return (!(pointer == IntPtr.Zero)) ? new UnityEngine.UI.Image(pointer) : null;
+                return pointer == IntPtr.Zero ? null : new UnityEngine.UI.Image(pointer);
             }
             set
             {
@@ -119,7 +119,7 @@ namespace ST.UI.Components
                 // Reference fields are written through the GC write barrier so the native
                 // collector tracks the new reference; a plain pointer store could let it be
                 // collected while still referenced. Null stores a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)(void*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -128,12 +128,12 @@ namespace ST.UI.Components
             get
             {
                 IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_texture));
-                return (!(pointer == IntPtr.Zero)) ? new Il2CppReferenceArray<UnityEngine.Texture>(pointer) : null;
+                return pointer == IntPtr.Zero ? null : new Il2CppReferenceArray<UnityEngine.Texture>(pointer);
             }
             set
             {
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)(void*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_texture)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_texture)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -54,12 +54,12 @@ namespace ST.UI.Components
             get
             {
                 IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__simpleSpeechBubblePrefab));
-                return (!(pointer == IntPtr.Zero)) ? new SimpleSpeechBubble(pointer) : null;
+                return pointer == IntPtr.Zero ? null : new SimpleSpeechBubble(pointer);
             }
             set
             {
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)(void*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__simpleSpeechBubblePrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__simpleSpeechBubblePrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -84,7 +84,7 @@ namespace ST.UI.Components
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateInstance_Protected_Virtual_SimpleSpeechBubble_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero result becomes null rather than a wrapper around a zero pointer.
-            return (!(result == IntPtr.Zero)) ? new SimpleSpeechBubble(result) : null;
+            return result == IntPtr.Zero ? null : new SimpleSpeechBubble(result);
         }
 
         [CallerCount(1)]
@@ -98,7 +98,7 @@ namespace ST.UI.Components
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSimpleSpeechBubble_Public_SimpleSpeechBubble_IDialogTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // Native exceptions are rethrown before the result is wrapped.
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return (!(result == IntPtr.Zero)) ? new SimpleSpeechBubble(result) : null;
+            return result == IntPtr.Zero ? null : new SimpleSpeechBubble(result);
         }
     }
 }

@@ -68,9 +68,9 @@ public class SpritePercentUI : Il2CppSystem.Object
 		// Two argument slots, in the order the native constructor declares them: image first, then
 		// textures.
 		void** ptr = stackalloc void*[2];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)image);
-		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)textures);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Image_Il2CppReferenceArray_1_Texture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(image);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(textures);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Image_Il2CppReferenceArray_1_Texture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		// Any exception raised inside the native constructor is rethrown here as a managed
 		// exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -82,7 +82,7 @@ public class SpritePercentUI : Il2CppSystem.Object
 		void** ptr = stackalloc void*[2];
 		*ptr = &current;
 		ptr[1] = &max;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetParamater_Public_Virtual_Final_New_Void_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetParamater_Public_Virtual_Final_New_Void_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

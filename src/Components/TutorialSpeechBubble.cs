@@ -49,8 +49,8 @@ public class TutorialSpeechBubble : Il2CppSystem.Object
 		// A single argument slot holding the native pointer of the bubble; a null bubble passes
 		// zero.
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)simpleSpeechBubble);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SimpleSpeechBubble_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(simpleSpeechBubble);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SimpleSpeechBubble_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -60,14 +60,14 @@ public class TutorialSpeechBubble : Il2CppSystem.Object
 	{
 		// Throws early if this wrapper has no native object behind it, before any argument is
 		// converted.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(lines);
 		// The dialog target is passed as its native object pointer, in the second slot to match
 		// the native signature.
-		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)dialogTarget);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Say_Public_Void_String_IDialogTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(dialogTarget);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Say_Public_Void_String_IDialogTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -75,10 +75,10 @@ public class TutorialSpeechBubble : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 875414, RefRangeEnd = 875416, XrefRangeStart = 875408, XrefRangeEnd = 875414, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void EndSay()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		// The native method takes no parameters, so a null argument array is passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSay_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSay_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

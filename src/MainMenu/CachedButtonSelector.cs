@@ -24,7 +24,7 @@ namespace ST.UI.MainMenu
             [CachedScanResults(MetadataInitTokenRva = default, MetadataInitFlagRva = default, RefRangeStart = 25515, RefRangeEnd = 25516, XrefRangeStart = 25515, XrefRangeEnd = 25516)]
             set
             {
-                IntPtr* args = stackalloc IntPtr[(int)1];
+                IntPtr* args = stackalloc IntPtr[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FirstSelectedButton_Public_set_Void_CachedSelectedElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
                 // Any exception raised on the native side is rethrown here as a managed exception
@@ -125,7 +125,7 @@ namespace ST.UI.MainMenu
         public unsafe void Select(CancellationToken cancellationToken)
         {
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* args = stackalloc IntPtr[(int)1];
+            IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Select_Private_Void_CancellationToken_0, thisPtr, (void**)args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -148,7 +148,7 @@ namespace ST.UI.MainMenu
         [CallerCount(0), CachedScanResults(MetadataInitTokenRva = default, MetadataInitFlagRva = default, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 874481, XrefRangeEnd = 874482)]
         public unsafe void OnSelectedButtonChange(CachedSelectedElement selectedGameObject)
         {
-            IntPtr* args = stackalloc IntPtr[(int)1];
+            IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(selectedGameObject);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSelectedButtonChange_Public_Void_CachedSelectedElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -160,7 +160,7 @@ namespace ST.UI.MainMenu
         [CallerCount(3), CachedScanResults(MetadataInitTokenRva = default, MetadataInitFlagRva = default, RefRangeStart = 577280, RefRangeEnd = 577283, XrefRangeStart = 577280, XrefRangeEnd = 577283)]
         public unsafe void OnButtonDeselect(CachedSelectedElement deselectedElement)
         {
-            IntPtr* args = stackalloc IntPtr[(int)1];
+            IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(deselectedElement);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnButtonDeselect_Public_Void_CachedSelectedElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -368,7 +368,7 @@ namespace ST.UI.MainMenu
             [CallerCount(0), CachedScanResults(MetadataInitTokenRva = default, MetadataInitFlagRva = default, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0)]
             public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)
             {
-                IntPtr* args = stackalloc IntPtr[(int)1];
+                IntPtr* args = stackalloc IntPtr[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 // The state machine is unboxed as for MoveNext. A null argument passes as a zero
                 // pointer.

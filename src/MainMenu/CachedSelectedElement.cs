@@ -110,7 +110,7 @@ public class CachedSelectedElement : InitializeSelectable
 			// The field offset is asked of the runtime on every access rather than fixed in this
 			// code.
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CachedSelectedElement.NativeFieldInfoPtr__cachedButtonSelector));
-			IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
+			IntPtr pointer = *(IntPtr*)fieldAddress;
 			// A zero field reads as null; otherwise each read builds a fresh wrapper, so two reads
 			// of the same field are never reference-equal.
 			return (pointer == IntPtr.Zero) ? null : new CachedButtonSelector(pointer);
@@ -130,7 +130,7 @@ public class CachedSelectedElement : InitializeSelectable
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CachedSelectedElement.NativeFieldInfoPtr__serializedSoundData));
-			IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
+			IntPtr pointer = *(IntPtr*)fieldAddress;
 			return (pointer == IntPtr.Zero) ? null : new CriwareExtensions.SerializedSoundData(pointer);
 		}
 		set
@@ -145,7 +145,7 @@ public class CachedSelectedElement : InitializeSelectable
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CachedSelectedElement.NativeFieldInfoPtr__soundPlayer));
-			IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
+			IntPtr pointer = *(IntPtr*)fieldAddress;
 			return (pointer == IntPtr.Zero) ? null : new ST.Sounds.Domain.ISoundPlayer(pointer);
 		}
 		set
