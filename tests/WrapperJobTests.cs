@@ -18,7 +18,7 @@ using Xunit;
 
 namespace UILayer.Tests;
 
-/// <summary>One test a wrapper job: the test plays the game's native side.</summary>
+/// <summary>One test for each use of the wrappers; each test plays the game's native side.</summary>
 public class WrapperJobTests
 {
     private static IntPtr Nothing(IntPtr self, NativeArgs args) => IntPtr.Zero;

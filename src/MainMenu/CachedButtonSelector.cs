@@ -9,7 +9,6 @@ using Il2CppSystem.Threading;
 
 namespace ST.UI.MainMenu
 {
-    // Namespace: ST.UI.MainMenu
     public class CachedButtonSelector : UnityEngine.MonoBehaviour
     {
         // Fields
